@@ -122,8 +122,10 @@ namespace DeltaTrainerTool {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 // Clone and related base methods call this so that the copy is a Saying3DataTable
-                // and not a plain DataTable.
-                return new Saying3DataTable();
+                // and not a plain DataTable. The copy starts without columns: base.Clone adds
+                // copies of this table's columns, and a table that has ever held a SimpleContent
+                // column refuses another one even after its columns are cleared.
+                return new Saying3DataTable(this);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -126,8 +126,71 @@ using Microsoft.VisualC;
             PM3GetStatusThread();
         }
 
+        /// <summary>
+        /// Looks for monitors from unit address 0 and keeps their count in
+        /// m_NumMachinesCommunicating; 0 when discovery fails.
+        /// </summary>
+        public virtual ushort DiscoverDevices()
+        {
+            if (NativeMethods.tkcmdsetDDI_discover_pm3s("Concept2 Performance Monitor 3 (PM3)", 0, ref m_NumMachinesCommunicating) != 0)
+            {
+                m_NumMachinesCommunicating = 0;
+            }
+            return m_NumMachinesCommunicating;
+        }
+
+        /// <summary>
+        /// Until m_bTerminate, asks unit 0 for work time, distance, pace, stroke rate, power,
+        /// heart rate, drag factor and stroke state about every 100 ms. The answer holds each
+        /// command's id, byte count and bytes; the 0x1A wrapper holds the monitor's own answers in
+        /// the same layout. A failed command leaves the fields as they were.
+        /// </summary>
+        public virtual void PM3GetStatusThread()
+        {
+            uint[] cmd = { 0xA0, 0xA1, 0xA6, 0xA7, 0xB4, 0xB0, 0x1A, 2, 0xC1, 0xBF };
+            uint[] rsp = new uint[64];
+            while (!m_bTerminate)
+            {
+                ushort rspSize = (ushort)rsp.Length;
+                if (NativeMethods.tkcmdsetCSAFE_command(0, (ushort)cmd.Length, cmd, ref rspSize, rsp) == 0)
+                {
+                    uint nHR = 0;
+                    for (int i = 0; i + 1 < rspSize; )
+                    {
+                        uint id = rsp[i];
+                        int p = i + 2;
+                        switch (id)
+                        {
+                            case 0xA0: m_dWorkTime = rsp[p] * 3600 + rsp[p + 1] * 60 + rsp[p + 2]; break;
+                            case 0xA1: m_dWorkDistance = rsp[p] + rsp[p + 1] * 256; break;
+                            case 0xA6:
+                                m_dPace = (rsp[p] + rsp[p + 1] * 256) / 2.0;
+                                m_nPaceMinutes = (int)(m_dPace / 60);
+                                m_nPaceSeconds = (int)(m_dPace - m_nPaceMinutes * 60);
+                                break;
+                            case 0xA7: m_nSPM = (int)(rsp[p] + rsp[p + 1] * 256); break;
+                            case 0xB4: m_nPower = rsp[p] + rsp[p + 1] * 256; break;
+                            case 0xB0: nHR = rsp[p]; break;
+                            case 0xC1: m_nDF = rsp[p]; break;
+                            case 0xBF: m_PreviousStrokeState = (StrokeState)rsp[p]; break;
+                        }
+                        i = (id == 0x1A) ? p : p + (int)rsp[i + 1];
+                    }
+                    if (m_nSPM != 0)
+                    {
+                        m_nSPMReads++;
+                        m_dAvgSPM += (m_nSPM - m_dAvgSPM) / m_nSPMReads;
+                        m_dAvgHR += (nHR - m_dAvgHR) / m_nSPMReads;
+                    }
+                }
+                System.Threading.Thread.Sleep(100);
+            }
+        }
+
         public virtual void ShutDownDevices()
         {
+            // The timer stops first, so that no later tick connects and starts the thread again.
+            timer1.Enabled = false;
             // The flag is set before the join so the status loop can see it and return. Join
             // blocks the caller until the thread ends, and the device layer is shut down only
             // after that.

@@ -54,6 +54,8 @@ using com_solrozo;
         { return m_pPalindromeService.AddUser(strUser); }
         public virtual void RemovePlayer(String strUser)
         { m_pPalindromeService.RemoveUser(strUser); }
+        public virtual int GetNumPlayers()
+        { return m_pPalindromeService.GetNumUsers(); }
         /// <summary>
         /// Only stored here; the polling loop sends it on its next pass.
         /// </summary>
