@@ -120,6 +120,7 @@ public class WebThreadTests
             web.EndMultiplayerSession(id);
             Assert.Equal(0, service.GetNumUsers());
             Assert.False(web.GetWebConnected());
+            Thread.Sleep(100);
             int passes = web.Passes;
             Thread.Sleep(200);
             Assert.Equal(passes, web.Passes);

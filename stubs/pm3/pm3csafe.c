@@ -40,10 +40,6 @@ short tkcmdsetCSAFE_command(unsigned short unit_address, unsigned short cmd_data
     for (i = 0; i < cmd_data_size; i++) {
         if (*rsp_data_size < n + 8)
             return -1;
-        if (wrapped_end && i == wrapped_end) {
-            rsp_data[wrapper + 1] = n - wrapper - 2;
-            wrapped_end = 0;
-        }
         switch (cmd_data[i]) {
         case 0xA0:
             t = (unsigned int)v[0];
@@ -73,9 +69,11 @@ short tkcmdsetCSAFE_command(unsigned short unit_address, unsigned short cmd_data
         default:
             return -1;
         }
+        if (wrapped_end && i + 1 == wrapped_end) {
+            rsp_data[wrapper + 1] = n - wrapper - 2;
+            wrapped_end = 0;
+        }
     }
-    if (wrapped_end)
-        rsp_data[wrapper + 1] = n - wrapper - 2;
     *rsp_data_size = n;
     return 0;
 }
