@@ -31,13 +31,56 @@ public class RowerHardwareTests
     public void StaysUnconnectedWithoutAMonitor()
     {
         Monitor(null);
-        using (RowerHardware rower = new RowerHardware())
+        RowerHardware rower = new RowerHardware();
+        using (rower)
         {
             Thread.Sleep(500);
             Assert.False(rower.GetConnected());
             Assert.False(rower.GetRowerEnabled());
             Assert.False(rower.PingRowerPluggedIn());
         }
+        // Once shut down, it no longer looks for a monitor.
+        Monitor("95 412 240 28 180 150 120 2");
+        Thread.Sleep(300);
+        Assert.False(rower.GetConnected());
+    }
+
+    // Counts the status threads running, with a discovery slower than the timer's 100 ms.
+    class SlowRower : RowerHardware
+    {
+        public int Running;
+        public override ushort DiscoverDevices()
+        {
+            Thread.Sleep(500);
+            return base.DiscoverDevices();
+        }
+        public override void PM3GetStatusThreadStart()
+        {
+            Interlocked.Increment(ref Running);
+            base.PM3GetStatusThreadStart();
+            Interlocked.Decrement(ref Running);
+        }
+    }
+
+    [Fact]
+    public void RunsOneStatusThreadAtATime()
+    {
+        Monitor("95 412 240 28 180 150 120 2");
+        // Enough pool threads for the timer's ticks to overlap.
+        ThreadPool.SetMinThreads(8, 8);
+        SlowRower rower = new SlowRower();
+        Assert.True(Poll.Within(2000, () => rower.Running > 0));
+        Thread.Sleep(700);
+        Assert.Equal(1, rower.Running);
+        Assert.True(rower.PingRowerPluggedIn());
+        Thread.Sleep(300);
+        Assert.Equal(1, rower.Running);
+        rower.ShutDownDevices();
+        Assert.Equal(0, rower.Running);
+        // Pinging a monitor again after the shutdown brings the status thread back.
+        Assert.True(rower.PingRowerPluggedIn());
+        Assert.True(Poll.Within(1000, () => rower.Running == 1));
+        rower.Dispose();
     }
 
     [Fact]

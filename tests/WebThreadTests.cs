@@ -30,9 +30,15 @@ public class WebThreadTests
     class CountingWebThread : WebThread
     {
         public int Passes;
+        public int Failures;
         public override void GetAllUserSpeeds()
         {
             Passes++;
+            if (Failures > 0)
+            {
+                Failures--;
+                throw new System.Net.WebException("The race service cannot be reached.");
+            }
             base.GetAllUserSpeeds();
         }
     }
@@ -48,6 +54,14 @@ public class WebThreadTests
                 Assert.Equal(1, web.StartMultiplayerSession());
                 Assert.True(web.GetWebConnected());
                 Assert.Equal("Player0,Player1", service.GetUsers());
+                // With Player0 gone the count is 1 again, but Player1 is taken.
+                service.RemoveUser("Player0");
+                using (WebThread next = new WebThread())
+                {
+                    Assert.Equal(2, next.StartMultiplayerSession());
+                    Assert.True(next.GetWebConnected());
+                    Assert.Equal("Player1,Player2", service.GetUsers());
+                }
             }
             finally
             {
@@ -115,8 +129,10 @@ public class WebThreadTests
         CountingWebThread web = new CountingWebThread();
         try
         {
+            // A pass whose service call fails does not stop the loop.
+            web.Failures = 2;
             int id = web.StartMultiplayerSession();
-            Assert.True(Poll.Within(1000, () => web.Passes > 0));
+            Assert.True(Poll.Within(1000, () => web.Passes > 2 && web.GetUserSpeedBytes() == 0f + ","));
             web.EndMultiplayerSession(id);
             Assert.Equal(0, service.GetNumUsers());
             Assert.False(web.GetWebConnected());

@@ -207,8 +207,9 @@ using Microsoft.VisualC;
 
         /// <summary>
         /// Runs the same initialise-and-discover test as a timer tick and returns true only when
-        /// DiscoverDevices reports at least one machine. It prepares a new status thread but leaves
-        /// m_bConnected and m_bRowerEnabled unchanged.
+        /// DiscoverDevices reports at least one machine. Unless the status thread is running, it
+        /// prepares a new one and restarts the timer that ShutDownDevices stopped, so a tick starts
+        /// it; m_bConnected and m_bRowerEnabled stay unchanged.
         /// </summary>
         public bool PingRowerPluggedIn()
         {
@@ -219,7 +220,11 @@ using Microsoft.VisualC;
                 
                 if (ret > 0)
                 {
-                    InitRowerThread();
+                    if (!m_thread_PM3GetStatus.IsAlive)
+                    {
+                        InitRowerThread();
+                    }
+                    timer1.Enabled = true;
                     return true;
                 }
             } 
@@ -229,10 +234,17 @@ using Microsoft.VisualC;
     /// <summary>
     /// Runs on a thread-pool thread every 100 ms. Until a connection has succeeded it retries
     /// initialisation and discovery on every tick; after that it skips them and only checks that
-    /// the status thread is running.
+    /// the status thread is running. A tick that finds the one before it still at work returns at
+    /// once, so slow initialisation or discovery never runs twice at the same time.
     /// </summary>
     private void OnTimedEvent(object source, System.Timers.ElapsedEventArgs e)
     {
+        if (!System.Threading.Monitor.TryEnter(timer1))
+        {
+            return;
+        }
+        try
+        {
         bool ret = false;
 
         //try to connect to the rower if we haven't successfully done so
@@ -266,6 +278,11 @@ using Microsoft.VisualC;
             {
                 m_thread_PM3GetStatus.Start();
             }
+        }
+        }
+        finally
+        {
+            System.Threading.Monitor.Exit(timer1);
         }
     }
 

@@ -82,15 +82,17 @@ using com_solrozo;
             byte[] bytes;
 
             bytes = m_pPalindromeService.GetUserSpeed();            
-            m_strSpeeds = "";
+            String strSpeeds = "";
             float f;
 
             for (int i = 0; i < bytes.Length; i=i+4)
             {
                 f = BitConverter.ToSingle(bytes, i);
-                m_strSpeeds = System.String.Concat(m_strSpeeds, f.ToString());
-                m_strSpeeds = System.String.Concat(m_strSpeeds, ",");
+                strSpeeds = System.String.Concat(strSpeeds, f.ToString());
+                strSpeeds = System.String.Concat(strSpeeds, ",");
             }
+            // Stored whole, so a getter never sees a list half built.
+            m_strSpeeds = strSpeeds;
 
         }
 
@@ -103,15 +105,17 @@ using com_solrozo;
             byte[] bytes;
 
             bytes = m_pPalindromeService.GetUserDistance();            
-            m_strDistances = "";
+            String strDistances = "";
             float f;
 
             for (int i = 0; i < bytes.Length; i=i+4)
             {
                 f = BitConverter.ToSingle(bytes, i);
-                m_strDistances = System.String.Concat(m_strDistances, f.ToString());
-                m_strDistances = System.String.Concat(m_strDistances, ",");
+                strDistances = System.String.Concat(strDistances, f.ToString());
+                strDistances = System.String.Concat(strDistances, ",");
             }
+            // Stored whole, so a getter never sees a list half built.
+            m_strDistances = strDistances;
 
         }
 
@@ -136,20 +140,28 @@ using com_solrozo;
         //! invoke after WebThread is instantiated
         public virtual int StartMultiplayerSession()
         {
-            // Uses the current player count as this player's ID and name suffix: a count of 3
-            // gives ID 3 and the name "Player3". A count outside 0 to 7 registers nothing and
-            // leaves the ID unchanged, but it is still returned, so callers must check the range.
+            // Starts from the current player count as this player's ID and name suffix: a count of
+            // 3 gives ID 3 and the name "Player3". A name the service refuses, held by a player who
+            // joined before a lower-numbered one left or who is joining at the same time, moves on
+            // to the next ID, after 7 back to 0, until all eight have been tried; the last ID tried
+            // is returned. A count outside 0 to 7 registers nothing and leaves the ID unchanged,
+            // but it is still returned, so callers must check the range.
             int randomnumber = this.GetNumPlayers();
             if (randomnumber >= 0 && randomnumber <= 7)
             {
-                m_nPlayerID = randomnumber;
-                String str = "Player";
-                str = String.Concat(str, System.Convert.ToString(randomnumber));
+                bool success = false;
+                for (int nTry = 0; nTry < 8 && !success; nTry++)
+                {
+                    m_nPlayerID = (randomnumber + nTry) % 8;
+                    String str = "Player";
+                    str = String.Concat(str, System.Convert.ToString(m_nPlayerID));
 
-                bool success = this.AddPlayer(str);
+                    success = this.AddPlayer(str);
+                }
+                randomnumber = m_nPlayerID;
                 if (success)
                 {
-                    // Stays false when the service refuses the name, so the loop keeps idling.
+                    // Stays false when the service refuses every name, so the loop keeps idling.
                     m_bConnected = true;
                 }
             }
@@ -178,6 +190,8 @@ using com_solrozo;
             {
                 do
                 {
+                    try
+                    {
                     if (m_bConnected)
                     {
                         m_nLobbyState = m_pPalindromeService.GetLobbyState();
@@ -190,6 +204,12 @@ using com_solrozo;
                         m_nTimeDiffRace = m_pPalindromeService.TimeDifferenceRace();
 
                         GetAllUserSpeeds();
+                    }
+                    }
+                    catch (System.Exception)
+                    {
+                        // A network or service error ends this pass only; the next pass tries
+                        // again.
                     }
                     System.Threading.Thread.Sleep(50);
                 } while (!m_bTerminate);
@@ -219,6 +239,7 @@ using com_solrozo;
     {
         if (disposing) {
             ShutDownDevices();
+            timer1.Dispose();
         }
     }
 

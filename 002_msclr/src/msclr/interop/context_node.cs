@@ -107,6 +107,8 @@ namespace msclr.interop
                 {
                     if(_ip != IntPtr.Zero)
                         Marshal.FreeHGlobal(_ip);
+                    // A second Dispose then finds nothing to free.
+                    _ip = IntPtr.Zero;
                 }
                 else
                 {
