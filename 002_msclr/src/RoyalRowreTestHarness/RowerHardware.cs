@@ -10,7 +10,6 @@
 namespace RoyalRowreTestHarness
 {
 using System;
-using Microsoft.VisualC;
 
     public partial class RowerHardware : IDisposable
     {

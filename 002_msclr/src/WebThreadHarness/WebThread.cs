@@ -10,7 +10,6 @@
 namespace WebThreadHarness
 {
 using System;
-using Microsoft.VisualC;
 using com_solrozo;
 
     public partial class WebThread : IDisposable
