@@ -20,9 +20,7 @@ using System;
             m_NumMachinesCommunicating = 0;
             timer1 = new System.Timers.Timer(100);
 
-            DateTime now = DateTime.Now;
-
-            m_today = now;
+            m_today = DateTime.Now;
 
             m_bConnected = false;
             m_bRowerEnabled = false; //don't start until we connect to the hardware.

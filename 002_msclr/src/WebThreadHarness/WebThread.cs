@@ -78,15 +78,12 @@ using com_solrozo;
         /// </summary>
         public virtual void GetAllUserSpeeds()
         {
-            byte[] bytes;
-
-            bytes = m_pPalindromeService.GetUserSpeed();            
+            byte[] bytes = m_pPalindromeService.GetUserSpeed();
             String strSpeeds = "";
-            float f;
 
             for (int i = 0; i < bytes.Length; i=i+4)
             {
-                f = BitConverter.ToSingle(bytes, i);
+                float f = BitConverter.ToSingle(bytes, i);
                 strSpeeds = System.String.Concat(strSpeeds, f.ToString());
                 strSpeeds = System.String.Concat(strSpeeds, ",");
             }
@@ -101,15 +98,12 @@ using com_solrozo;
         /// </summary>
         public virtual void GetAllUserDistances()
         {
-            byte[] bytes;
-
-            bytes = m_pPalindromeService.GetUserDistance();            
+            byte[] bytes = m_pPalindromeService.GetUserDistance();
             String strDistances = "";
-            float f;
 
             for (int i = 0; i < bytes.Length; i=i+4)
             {
-                f = BitConverter.ToSingle(bytes, i);
+                float f = BitConverter.ToSingle(bytes, i);
                 strDistances = System.String.Concat(strDistances, f.ToString());
                 strDistances = System.String.Concat(strDistances, ",");
             }
@@ -130,8 +124,7 @@ using com_solrozo;
         /// </summary>
         public virtual void EndMultiplayerSession(int nID)
         {
-            String str = "Player";
-            str = String.Concat(str, System.Convert.ToString(nID));
+            String str = String.Concat("Player", System.Convert.ToString(nID));
             m_bConnected = false;
             this.RemovePlayer(str);
         }
@@ -152,8 +145,7 @@ using com_solrozo;
                 for (int nTry = 0; nTry < 8 && !success; nTry++)
                 {
                     m_nPlayerID = (randomnumber + nTry) % 8;
-                    String str = "Player";
-                    str = String.Concat(str, System.Convert.ToString(m_nPlayerID));
+                    String str = String.Concat("Player", System.Convert.ToString(m_nPlayerID));
 
                     success = this.AddPlayer(str);
                 }

@@ -31,10 +31,9 @@ namespace msclr.interop
 		    {
 			    // A null pointer is skipped, so an empty holder can be finalized without a native
 			    // call.
-			    sbyte* ptr = _ptr;
-			    if (ptr != null)
+			    if (_ptr != null)
 			    {
-				    NativeMethods.Delete(ptr);
+				    NativeMethods.Delete(_ptr);
 			    }
 		    }
 
@@ -51,10 +50,9 @@ namespace msclr.interop
 		    {
 			    if (disposing)
 			    {
-				    sbyte* ptr = _ptr;
-				    if (ptr != null)
+				    if (_ptr != null)
 				    {
-					    NativeMethods.Delete(ptr);
+					    NativeMethods.Delete(_ptr);
 				    }
 			    }
 			    else
@@ -85,8 +83,7 @@ namespace msclr.interop
             /// </summary>
             public unsafe GlobalStringHolder( char ** _to_object, string _from_object )
             {
-                IntPtr ip = Marshal.StringToHGlobalUni(_from_object);
-                _ip = ip;
+                _ip = Marshal.StringToHGlobalUni(_from_object);
                 *_to_object = (char*)_ip.ToPointer();
             }
 
