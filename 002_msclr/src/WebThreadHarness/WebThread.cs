@@ -138,25 +138,25 @@ using com_solrozo;
             // to the next ID, after 7 back to 0, until all eight have been tried; the last ID tried
             // is returned. A count outside 0 to 7 registers nothing and leaves the ID unchanged,
             // but it is still returned, so callers must check the range.
-            int randomnumber = this.GetNumPlayers();
-            if (randomnumber >= 0 && randomnumber <= 7)
+            int nID = this.GetNumPlayers();
+            if (nID >= 0 && nID <= 7)
             {
                 bool success = false;
                 for (int nTry = 0; nTry < 8 && !success; nTry++)
                 {
-                    m_nPlayerID = (randomnumber + nTry) % 8;
+                    m_nPlayerID = (nID + nTry) % 8;
                     String str = String.Concat("Player", System.Convert.ToString(m_nPlayerID));
 
                     success = this.AddPlayer(str);
                 }
-                randomnumber = m_nPlayerID;
+                nID = m_nPlayerID;
                 if (success)
                 {
                     // Stays false when the service refuses every name, so the loop keeps idling.
                     m_bConnected = true;
                 }
             }
-            return randomnumber;
+            return nID;
         }
 
         public virtual void InitWebThread()
